@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Linq.Expressions;
 using Microsoft.EntityFrameworkCore;
 
 using Usuals.EventTools;
@@ -84,18 +85,40 @@ namespace DataModelAbstraction {
     // ========= //
 
     public IQueryable<IPatientDMA> PatientsRange(int _start, int _count) {
-      throw new NotImplementedException();
+      return this.context.Patients.OrderBy(p => p.ID).Skip(_start).Take(_count);
     }
 
     public IQueryable<IPatientDMA> GetPatients(PatientSortRule _sort_rule, IQueryable<string> _filtered_words) {
-      throw new NotImplementedException();
+      IQueryable<PatientDMA> patients = this.context.Patients;
+      foreach (string word in _filtered_words) {
+        patients = patients.Where(p => p.PatientFullName.ToLower().Contains(word.ToLower())
+                                    || p.PersonID.ToLower().Contains(word.ToLower()));
+      }
+      switch (_sort_rule.PatientSortProperty) {
+        case PatientSortProperty.PatientName:
+          return Sort(patients, p => p.PatientFullName, _sort_rule.SortDirection);
+        case PatientSortProperty.PatientID:
+          return Sort(patients, p => p.PersonID, _sort_rule.SortDirection);
+        default: // PatientSortProperty.NewestDate: the newest image of the patient's objects
+          return Sort(patients, p => this.context.Images
+                                       .Where(i => this.context.Objects.Any(o => o.ID == i.ObjectID && o.PatientID == p.ID))
+                                       .Max(i => i.CreationDateTime),
+                      _sort_rule.SortDirection);
+      }
     }
 
     public IQueryable<IObjectDMA> GetPatientObjects(long _patientID) {
-      throw new NotImplementedException();
+      return this.context.Objects.Where(o => o.PatientID == _patientID);
     }
 
     public event EventHandler<AddedEventArgs<IPatientDMA>> PatientsChanged;
+
+    /// <summary>
+    /// Orders the patients by a key, ascending or descending.
+    /// </summary>
+    private static IQueryable<PatientDMA> Sort<TKey>(IQueryable<PatientDMA> _patients, Expression<Func<PatientDMA, TKey>> _key, SortDirection _direction) {
+      return _direction == SortDirection.Ascending ? _patients.OrderBy(_key) : _patients.OrderByDescending(_key);
+    }
 
     /// <summary>
     /// Releases the database.
