@@ -5,6 +5,7 @@ namespace DataModelAbstraction.Example {
   /// <summary>
   /// Lists the patients of a database, sorted and filtered, with the modality of each of their objects.
   /// Arguments: database file, PatientSortProperty, SortDirection, then the filtering words.
+  /// Then prints each patient added to the database, until Enter is pressed or the input ends.
   /// </summary>
   public static class Program {
     public static void Main(string[] _args) {
@@ -16,6 +17,8 @@ namespace DataModelAbstraction.Example {
             Console.WriteLine("  " + patientObject.Modality);
           }
         }
+        dataModel.PatientsChanged += (_sender, _e) => Console.WriteLine("added: " + _e.Item.PersonID + " " + _e.Item.PatientFullName);
+        Console.ReadLine();
       }
     }
   }

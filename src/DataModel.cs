@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Threading;
 using Microsoft.EntityFrameworkCore;
 
 using Usuals.EventTools;
@@ -17,15 +18,27 @@ namespace DataModelAbstraction {
   public class DataModel : IDataModelAbstraction {
     private readonly DataModelContext context;
 
+    private readonly string connectionString;
+
+    private readonly object checkLock = new object();
+
+    private Timer timer;
+
+    private long lastPatientID;
+
     /// <summary>
     /// Opens the database that an SQLite connection string names, such as "Data Source=patients.db",
-    /// and creates its tables when it has none.
+    /// and creates its tables when it has none. From then on, about once a second, it announces each
+    /// patient added to the database through PatientsChanged.
     /// </summary>
     public DataModel(string _connectionString) {
       this.context = new DataModelContext(_connectionString);
       // Other programs write the database: rows read are not tracked, so each query reads them anew.
       this.context.ChangeTracker.QueryTrackingBehavior = QueryTrackingBehavior.NoTracking;
       this.context.Database.EnsureCreated();
+      this.connectionString = _connectionString;
+      this.lastPatientID = this.context.Patients.Max(p => (long?)p.ID) ?? 0;
+      this.timer = new Timer(this.AnnounceAddedPatients, null, 1000, 1000);
     }
 
     // ========== //
@@ -121,9 +134,38 @@ namespace DataModelAbstraction {
     }
 
     /// <summary>
-    /// Releases the database.
+    /// Raises PatientsChanged for each patient whose ID is above the highest seen, in ID order. It
+    /// reads through a context of its own, is skipped while another check runs, and does nothing once
+    /// the timer is stopped.
+    /// </summary>
+    private void AnnounceAddedPatients(object _state) {
+      if (!Monitor.TryEnter(this.checkLock)) {
+        return;
+      }
+      try {
+        if (this.timer == null) {
+          return;
+        }
+        long lastID = this.lastPatientID;
+        using (var check = new DataModelContext(this.connectionString)) {
+          foreach (PatientDMA patient in check.Patients.AsNoTracking().Where(p => p.ID > lastID).OrderBy(p => p.ID).ToList()) {
+            this.lastPatientID = patient.ID;
+            this.PatientsChanged?.Invoke(this, new AddedEventArgs<IPatientDMA>(patient));
+          }
+        }
+      } finally {
+        Monitor.Exit(this.checkLock);
+      }
+    }
+
+    /// <summary>
+    /// Stops the announcing of added patients, then releases the database.
     /// </summary>
     public void Dispose() {
+      lock (this.checkLock) {
+        this.timer?.Dispose();
+        this.timer = null;
+      }
       this.context.Dispose();
     }
   }
