@@ -146,9 +146,8 @@ namespace DataModelAbstraction {
         if (this.timer == null) {
           return;
         }
-        long lastID = this.lastPatientID;
         using (var check = new DataModelContext(this.connectionString)) {
-          foreach (PatientDMA patient in check.Patients.Where(p => p.ID > lastID).OrderBy(p => p.ID).ToList()) {
+          foreach (PatientDMA patient in check.Patients.Where(p => p.ID > this.lastPatientID).OrderBy(p => p.ID).ToList()) {
             this.lastPatientID = patient.ID;
             this.PatientsChanged?.Invoke(this, new AddedEventArgs<IPatientDMA>(patient));
           }
